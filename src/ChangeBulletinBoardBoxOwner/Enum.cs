@@ -1,0 +1,16 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeBulletinBoardBoxOwner {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumResultInfo {
+        Ack,
+        Nack,
+        Unidentified,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumUserType {
+        Public,
+        User,
+        BoxAdmin,
+        Unidentified,
+    }
+}

@@ -1,0 +1,8 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeUserAuthPassword {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumResultInfo {
+        Ack,
+        Nack,
+        Unidentified,
+    }
+}

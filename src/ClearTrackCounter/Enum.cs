@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ClearTrackCounter {
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumResultInfo {
+        Ack,
+        Nack,
+        Unidentified,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumTrackType {
+        Private,
+        Public,
+        Unidentified,
+    }
+}

@@ -1,0 +1,14 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteBox {
+    using System.Xml.Serialization;
+    
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumResultInfo {
+        
+        Ack,
+        
+        Nack,
+        
+        Unidentified,
+    }
+}

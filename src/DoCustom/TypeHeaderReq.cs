@@ -1,0 +1,36 @@
+using System;
+using System.Xml.Serialization;
+using System.Web.Services;
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DoCustom {
+/// <summary>
+/// Credential header for the DoCustom calls, bound to the 2-0 header namespace.
+/// </summary>
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-2-0")]
+[System.Xml.Serialization.XmlRootAttribute("AppReqHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-0", IsNullable=false)]
+public class TypeHeaderReq : System.Web.Services.Protocols.SoapHeader {
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public long ApplicationID;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string UserName;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public string Password;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public Version Version;
+    
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public long AppManagementID;
+    
+    /// <summary>
+    /// Serialized only when ResendTimeSpecified is set; otherwise the element is left out.
+    /// </summary>
+    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    public short ResendTime;
+    
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool ResendTimeSpecified;
+}
+}

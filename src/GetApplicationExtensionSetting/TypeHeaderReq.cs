@@ -1,0 +1,52 @@
+using System;
+using System.Xml.Serialization;
+using System.Web.Services.Protocols;
+using System.Web.Services;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetApplicationExtensionSetting
+{
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/Header/OpenAPI-2-3")]
+	[System.Xml.Serialization.XmlRootAttribute("AppReqHeader", Namespace = "http://www.dradevio.com/Header/OpenAPI-2-3", IsNullable = false)]
+	public class TypeHeaderReq : System.Web.Services.Protocols.SoapHeader
+	{
+		[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public long ApplicationID;
+
+		[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string UserName;
+
+		[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public string Password;
+
+		[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public Version Version;
+
+		[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public long AppManagementID;
+
+		/// <summary>
+		/// Sent only when ResendTimeSpecified is true.
+		/// </summary>
+		[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public short ResendTime;
+
+		[System.Xml.Serialization.XmlIgnoreAttribute()]
+		public bool ResendTimeSpecified;
+	}
+
+	/// <summary>
+	/// The Header-namespace Version with short fields. It is shared by the request header in this
+	/// namespace.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/Header/OpenAPI-2-3")]
+	public class Version
+	{
+
+		[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public short Major;
+
+		[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public short Minor;
+	}
+
+}

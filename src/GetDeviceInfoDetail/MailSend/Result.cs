@@ -1,0 +1,12 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.MailSend
+{
+	/// <summary>
+	/// Result code wrapper for the outgoing-mail reply.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
+	public class Result
+	{
+		[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public EnumResultInfo ResultInfo;
+	}
+}

@@ -1,0 +1,12 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.Marker
+{
+	/// <summary>
+	/// Result code wrapper for the print-engine reply.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
+	public class Result
+	{
+		[System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public EnumResultInfo ResultInfo;
+	}
+}

@@ -1,0 +1,23 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePartsStatus.Platen {
+    using System.Xml.Serialization;
+    using System.Web.Services.Protocols;
+
+    /// <summary>
+    /// Read it from AppResHeader after the call.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("AppResHeader", Namespace = "http://www.dradevio.com/Header/OpenAPI-2-3", IsNullable = false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/Header/OpenAPI-2-3")]
+    public class TypeHeaderRes : SoapHeader {
+        /// <summary>
+        /// This reads 0 when the element is absent.
+        /// </summary>
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long ApplicationID;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Version Version;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long AppManagementID;
+    }
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Xml.Serialization;
+using System.Web.Services;
+using DRADEVIO.OpenApiSDK.ConvertUtilsInner;
+using DRADEVIO.OpenApiSDK.Inner;
+using DRADEVIO.OpenApiSDK.V100;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel{
+    /// <summary>
+    /// This type is shared in shape with the request header but lives in the Header namespace. The
+    /// root name must match the SoapHeaderAttribute member name used by the proxy.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("AppResHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-3", IsNullable=false)]
+    [XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-2-3")]
+    public class TypeHeaderRes : System.Web.Services.Protocols.SoapHeader
+    {
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long ApplicationID;
+
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public Version Version;
+
+        [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public long AppManagementID;
+    }
+}

@@ -1,0 +1,51 @@
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetFileInfo.Macro
+{
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumSource
+    {
+        
+        /// <remarks/>
+        Ram,
+        
+        /// <remarks/>
+        Hdd,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumType
+    {
+        
+        /// <remarks/>
+        OffsetList,
+        
+        /// <remarks/>
+        SpecifiedNo,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumResultInfo
+    {
+        
+        /// <remarks/>
+        Ack,
+        
+        /// <remarks/>
+        Nack,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+}

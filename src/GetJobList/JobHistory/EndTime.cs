@@ -1,0 +1,41 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobList.JobHistory
+{
+	/// <summary>
+	/// End moment; missing parts deserialize as zero with their flag false.
+	/// </summary>
+	[XmlType(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+	public class EndTime
+	{
+		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public short Year;
+
+		[XmlIgnore]
+		public bool YearSpecified;
+
+		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public sbyte Month;
+
+		[XmlIgnore]
+		public bool MonthSpecified;
+
+		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public sbyte Day;
+
+		[XmlIgnore]
+		public bool DaySpecified;
+
+		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public sbyte Hour;
+
+		[XmlIgnore]
+		public bool HourSpecified;
+
+		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public sbyte Minute;
+
+		[XmlIgnore]
+		public bool MinuteSpecified;
+	}
+}

@@ -1,0 +1,17 @@
+using System.Xml.Serialization;
+
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobList.JobHistory
+{
+	/// <summary>
+	/// Protocol version; both parts are always sent.
+	/// </summary>
+	[XmlType(Namespace="http://www.dradevio.com/Header/OpenAPI-2-3")]
+	public class Version
+	{
+		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public short Major;
+
+		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public short Minor;
+	}
+}

@@ -1,0 +1,14 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobStatus
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Outcome wrapper for the call.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public class Result {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public EnumResultInfo ResultInfo;
+    }
+}

@@ -1,0 +1,35 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.ProgramKey
+{
+    using System.Xml.Serialization;
+
+    /// <summary>
+    /// Optional resolution flags, each paired with a Specified flag that tells absent from false.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public class ResolutionCapability {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Resol200_100;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Resol200_100Specified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Resol200_200;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Resol200_200Specified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Resol400_400;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Resol400_400Specified;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool Resol600_600;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool Resol600_600Specified;
+    }
+}

@@ -1,0 +1,39 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetSystemBoxInfoDetails {
+    using System.Xml.Serialization;
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumAttribute {
+        Public,
+        Private,
+        PrivateAndPublic,
+        Unidentified,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumBoxType {
+        RevivalSend,
+        PollingSend,
+        ConfirmationPrint,
+        SecretDocuments,
+        ForceMemoryReceive,
+        Confidential,
+        User,
+        Relay,
+        BulletinBoard,
+        Unidentified,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumCategory {
+        Functional,
+        System,
+        Unidentified,
+    }
+    
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumResultInfo {
+        Ack,
+        Nack,
+        Unidentified,
+    }
+}

@@ -1,0 +1,18 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetTrackCounterInfo {
+    /// <summary>
+    /// This list has no MonoColor pair, so the numbers differ from the copy counter list: BiColor
+    /// is 4 here but 6 there.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumPrintCounterType {
+        Bw = 0,
+        BwLarge = 1,
+        FullColor = 2,
+        FullColorLarge = 3,
+        BiColor = 4,
+        BiColorLarge = 5,
+        Total = 6,
+        TotalLarge = 7,
+        Unidentified = 8,
+    }
+}

@@ -1,0 +1,19 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetUserBoxList {
+    /// <summary>
+    /// Same members and numbers as the box job list copy, but a distinct type; an unset field holds
+    /// RevivalSend.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumBoxType {
+        RevivalSend = 0,
+        PollingSend = 1,
+        ConfirmationPrint = 2,
+        SecretDocuments = 3,
+        ForceMemoryReceive = 4,
+        Confidential = 5,
+        User = 6,
+        Relay = 7,
+        BulletinBoard = 8,
+        Unidentified = 9,
+    }
+}

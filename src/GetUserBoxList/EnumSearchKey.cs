@@ -1,0 +1,29 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetUserBoxList {
+    /// <summary>
+    /// Keys run through kana rows, then Latin letter groups, then Other, None and Unidentified;
+    /// SetAbbr's variant has no None, so its Unidentified is 18, not 19.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumSearchKey {
+        Aa = 0,
+        Ka = 1,
+        Sa = 2,
+        Ta = 3,
+        Na = 4,
+        Ha = 5,
+        Ma = 6,
+        Ya = 7,
+        RaWa = 8,
+        Abc = 9,
+        Def = 10,
+        Ghi = 11,
+        Jkl = 12,
+        Mno = 13,
+        Pqrs = 14,
+        Tuv = 15,
+        Wxyz = 16,
+        Other = 17,
+        None = 18,
+        Unidentified = 19,
+    }
+}

@@ -1,0 +1,10 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetWsdl {
+    /// <summary>
+    /// All is the only usable member and also the default, since it holds 0.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumType {
+        All = 0,
+        Unidentified = 1,
+    }
+}

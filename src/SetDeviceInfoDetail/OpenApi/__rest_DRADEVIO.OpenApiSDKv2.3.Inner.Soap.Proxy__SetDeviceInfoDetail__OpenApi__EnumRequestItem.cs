@@ -1,0 +1,12 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.OpenApi {
+    /// <summary>
+    /// OpenApi is the default as well as the only real member.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumRequestItem {
+        
+        OpenApi,
+        
+        Unidentified,
+    }
+}

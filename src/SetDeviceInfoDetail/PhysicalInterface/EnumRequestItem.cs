@@ -1,0 +1,14 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.PhysicalInterface {
+    
+    
+    /// <summary>
+    /// PhysicalInterface is the default as well as the only real member.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumRequestItem {
+        
+        PhysicalInterface,
+        
+        Unidentified,
+    }
+}

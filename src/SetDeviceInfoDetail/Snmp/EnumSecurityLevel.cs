@@ -1,0 +1,19 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.Snmp {
+    
+    
+    /// <summary>
+    /// None is the zero value and is sent when the field is left unset. Member names are the wire
+    /// text.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumSecurityLevel {
+        
+        None,
+        
+        AuthPassword,
+        
+        AuthPrivPassword,
+        
+        Unidentified,
+    }
+}

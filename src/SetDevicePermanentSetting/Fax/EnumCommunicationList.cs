@@ -1,0 +1,15 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Fax
+{
+	/// <summary>
+	/// Off is the zero value and is sent when the field is left unset.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+	public enum EnumCommunicationList
+	{
+		Off,
+		Daily,
+		Comm100,
+		Comm100Daily,
+		Unidentified,
+	}
+}

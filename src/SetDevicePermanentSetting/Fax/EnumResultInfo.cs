@@ -1,0 +1,13 @@
+namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Fax
+{
+	/// <summary>
+	/// Ack is the zero value, so an unfilled result reads as Ack.
+	/// </summary>
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+	public enum EnumResultInfo
+	{
+		Ack,
+		Nack,
+		Unidentified,
+	}
+}
