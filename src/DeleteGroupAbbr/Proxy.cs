@@ -36,7 +36,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteGroupAbbr {
 
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction = System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [TraceExtension.TraceExtensionAttribute()]
+        [TraceExtensionAttribute()]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqDeleteGroupAbbr", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResDeleteGroupAbbr", Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]

@@ -35,7 +35,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteJob
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqDeleteJob", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [TraceExtension.TraceExtension()]
+        [TraceExtension()]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResDeleteJob", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
         public TypeAppResDeleteJob AppReqDeleteJob([System.Xml.Serialization.XmlElementAttribute("AppReqDeleteJob", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")] TypeAppReqDeleteJob AppReqDeleteJob1) {
             // The name passed to Invoke must be this method's name, because the header, trace and

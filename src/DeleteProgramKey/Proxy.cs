@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteProgramKey
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqDeleteProgramKey", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [TraceExtension.TraceExtension()]
+        [TraceExtension()]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResDeleteProgramKey", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
         public TypeAppResDeleteProgramKey AppReqDeleteProgramKey([System.Xml.Serialization.XmlElementAttribute("AppReqDeleteProgramKey", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")] TypeAppReqDeleteProgramKey AppReqDeleteProgramKey1) {

@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteSystemBoxJob
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqDeleteSystemBoxJob", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [TraceExtension.TraceExtension()]
+        [TraceExtension()]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResDeleteSystemBoxJob", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
         public TypeAppResDeleteSystemBoxJob AppReqDeleteSystemBoxJob([System.Xml.Serialization.XmlElementAttribute("AppReqDeleteSystemBoxJob", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")] TypeAppReqDeleteSystemBoxJob AppReqDeleteSystemBoxJob1) {
             // The method name string ties this call to the attributes on AppReqDeleteSystemBoxJob;

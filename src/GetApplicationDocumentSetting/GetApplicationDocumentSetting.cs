@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System.Web.Services;
-using TraceExtension;
 using System.Net;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetApplicationDocumentSetting
@@ -49,7 +48,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetApplicationDocumentSetting
 		/// The SOAPAction string and the Bare parameter style must match the binding. Under Bare,
 		/// the request object itself is the body element.
 		/// </summary>
-		[TraceExtension.TraceExtension()]
+		[TraceExtension()]
 		[System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
 		[System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction = System.Web.Services.Protocols.SoapHeaderDirection.Out)]
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqGetApplicationDocumentSetting", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Bare)]

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System.Web.Services;
-using TraceExtension;
 using System.Net;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetApplicationExtensionSetting
@@ -44,7 +43,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetApplicationExtensionSetting
 		/// The action URI and Bare style must match the binding, so the request object forms the
 		/// SOAP body.
 		/// </summary>
-		[TraceExtension.TraceExtension()]
+		[TraceExtension()]
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqGetApplicationExtensionSetting", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Bare)]
 		[System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
 		[System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction = System.Web.Services.Protocols.SoapHeaderDirection.Out)]

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using TraceExtension;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetGroupAbbr
 {
@@ -51,7 +50,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetGroupAbbr
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction = System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqGetGroupAbbr", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResGetGroupAbbr", Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
-        [TraceExtension.TraceExtensionAttribute()]
+        [TraceExtensionAttribute()]
         public TypeAppResGetGroupAbbr AppReqGetGroupAbbr([System.Xml.Serialization.XmlElementAttribute("AppReqGetGroupAbbr", Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")] TypeAppReqGetGroupAbbr AppReqGetGroupAbbr1)
         {
             // The operation name must match the method name, since the attributes are resolved

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using TraceExtension;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobJournalList {
 

@@ -30,7 +30,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobStatus {
 		/// TraceExtension is applied to this synchronous call. Bare style sends the request object
 		/// as the body element itself, with no wrapper.
 		/// </summary>
-		[TraceExtension.TraceExtension()]
+		[TraceExtension()]
 		[System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
 		[System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqGetJobStatus", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
 		[System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]

@@ -33,7 +33,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetEndAllPage {
         }
 
         /// <remarks/>
-        [DRADEVIO.OpenApiSDK.DispatcherWeb.Proxy.TraceExtensionAttribute]
+        [TraceExtensionAttribute]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqSetEndAllPage", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]

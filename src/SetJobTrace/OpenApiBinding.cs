@@ -1,6 +1,5 @@
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJobTrace {
     using System.Net;
-    using TraceExtension;
     using System.Xml.Serialization;
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

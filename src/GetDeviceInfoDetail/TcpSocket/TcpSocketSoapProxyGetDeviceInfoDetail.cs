@@ -4,7 +4,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.TcpSocket
     using System.Web.Services;
     using System.Web.Services.Protocols;
 
-    using TraceExtension;
 
     /// <summary>
     /// Third proxy for the same operation, in its own namespace with its own header types; its

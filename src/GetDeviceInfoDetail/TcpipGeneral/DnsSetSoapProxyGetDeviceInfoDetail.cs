@@ -4,7 +4,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.TcpipGeneral
     using System.Web.Services;
     using System.Web.Services.Protocols;
 
-    using TraceExtension;
 
     /// <summary>
     /// Proxy for the same operation, typed for the TCP/IP general reply; calls pass through the

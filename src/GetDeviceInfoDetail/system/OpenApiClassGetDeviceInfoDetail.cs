@@ -4,7 +4,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.system
     using System.Web.Services;
     using System.Web.Services.Protocols;
 
-    using TraceExtension;
 
     /// <summary>
     /// Client proxy for the device's AppReqGetDeviceInfoDetail operation whose reply carries

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.ComponentModel;
-using TraceExtension;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetFileInfo.TintBlock
 {
@@ -53,7 +52,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetFileInfo.TintBlock
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction = System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqGetFileInfo", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResGetFileInfo", Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
-        [TraceExtension.TraceExtensionAttribute()]
+        [TraceExtensionAttribute()]
         public TypeAppResGetFileInfo AppReqGetFileInfo([System.Xml.Serialization.XmlElementAttribute("AppReqGetFileInfo", Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")] TypeAppReqGetFileInfo AppReqGetFileInfo1)
         {
             // The string must equal the method name so the framework finds the SOAP attributes.

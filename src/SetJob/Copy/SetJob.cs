@@ -34,7 +34,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJob.Copy {
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqSetJob", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
-        [DRADEVIO.OpenApiSDK.DispatcherWeb.Proxy.TraceExtensionAttribute]
+        [TraceExtensionAttribute]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResSetJob", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
         public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJob.Copy.TypeAppResSetJob AppReqSetJob([System.Xml.Serialization.XmlElementAttribute("AppReqSetJob", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")] DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJob.Copy.TypeAppReqSetJob AppReqSetJob1) {
             // Sends the copy settings as the bare body element with AppReqHeader; AppResHeader and

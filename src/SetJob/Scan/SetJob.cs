@@ -53,7 +53,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJob.Scan {
         /// </summary>
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqSetJob", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResSetJob", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
-        [TraceExtension.TraceExtensionAttribute()]
+        [TraceExtensionAttribute()]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         public TypeAppResSetJob AppReqSetJob([System.Xml.Serialization.XmlElementAttribute("AppReqSetJob", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")] TypeAppReqSetJob AppReqSetJob1) {
