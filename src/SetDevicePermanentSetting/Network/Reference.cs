@@ -8,6 +8,10 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Network
     using System.Xml.Serialization;
     using DRADEVIO.OpenApiSDK.Inner.Soap;
     using DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Network;
+    using EnumJobForDisableSsl = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Network.EnumJobForDisableSsl;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Network.EnumRequestItem;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Network.EnumResultInfo;
+    using EnumSslTlsSetting = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Network.EnumSslTlsSetting;
 
     /// <summary>
     /// Client proxy for the AppReqSetDevicePermanentSetting operation that carries network
