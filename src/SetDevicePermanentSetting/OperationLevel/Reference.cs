@@ -8,6 +8,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Operati
     using System.Xml.Serialization;
     using DRADEVIO.OpenApiSDK.Inner.Soap;
     using DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.OperationLevel;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.OperationLevel.EnumRequestItem;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.OperationLevel.EnumResultInfo;
 
     /// <summary>
     /// Client proxy for the same operation, carrying operator lock settings under OperationLevel.
