@@ -5,6 +5,16 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Panel {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using EnumCopy = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel.EnumCopy;
+    using EnumDefault = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel.EnumDefault;
+    using EnumDisplay = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel.EnumDisplay;
+    using EnumFax = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel.EnumFax;
+    using EnumLanguage = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel.EnumLanguage;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel.EnumRequestItem;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel.EnumResultInfo;
+    using EnumScan = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel.EnumScan;
+    using EnumSearchKey = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel.EnumSearchKey;
+    using EnumUnit = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel.EnumUnit;
 
     /// <summary>
     /// Client proxy for the panel variant of the permanent-setting call; the request body carries a
