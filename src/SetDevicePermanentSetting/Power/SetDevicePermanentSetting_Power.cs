@@ -5,6 +5,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Power {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Power.EnumRequestItem;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Power.EnumResultInfo;
+    using EnumSavePowerKey = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Power.EnumSavePowerKey;
 
     /// <summary>
     /// Client proxy for the power variant; it uses the same SOAP action and element names as the
