@@ -5,6 +5,26 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Print {
     using System.Web.Services.Protocols;
     using System.Web.Services;
     using System.ComponentModel;
+    using EnumBannerPageTray = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumBannerPageTray;
+    using EnumBinding = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumBinding;
+    using EnumCrLfMapping = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumCrLfMapping;
+    using EnumDefaultPdl = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumDefaultPdl;
+    using EnumDuplex = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumDuplex;
+    using EnumFontSource = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumFontSource;
+    using EnumNumberingDensity = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumNumberingDensity;
+    using EnumOrientation = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumOrientation;
+    using EnumPaperSource = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumPaperSource;
+    using EnumPunch = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumPunch;
+    using EnumReplacePaper = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumReplacePaper;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumRequestItem;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumResultInfo;
+    using EnumSizeCode = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumSizeCode;
+    using EnumSpoolMode = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumSpoolMode;
+    using EnumStaple = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumStaple;
+    using EnumStapleFoldTrimming = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumStapleFoldTrimming;
+    using EnumSymbol = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumSymbol;
+    using EnumTypeface = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumTypeface;
+    using EnumUnit = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print.EnumUnit;
     
     
     /// <summary>
