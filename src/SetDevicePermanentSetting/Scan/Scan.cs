@@ -3,6 +3,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Scan
     #region usings
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
+    using EnumCompressJpeg = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Scan.EnumCompressJpeg;
+    using EnumCompressMono = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Scan.EnumCompressMono;
     #endregion
 
 
