@@ -3,6 +3,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Tsi
     #region usings
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Tsi.EnumResultInfo;
     #endregion
 
 

@@ -3,6 +3,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Tsi
     #region usings
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Tsi.EnumRequestItem;
+    using EnumNotExistSpecifiedBox = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Tsi.EnumNotExistSpecifiedBox;
     #endregion
 
 
