@@ -3,6 +3,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.WeeklyT
     #region usings
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.WeeklyTimer.EnumResultInfo;
     #endregion
 
 

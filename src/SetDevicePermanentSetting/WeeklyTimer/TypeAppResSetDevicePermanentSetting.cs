@@ -3,6 +3,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.WeeklyT
     #region usings
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.WeeklyTimer.EnumRequestItem;
     #endregion
 
 
@@ -19,6 +20,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.WeeklyT
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public TypeAppResSetDevicePermanentSettingRequestItem RequestItem;
+        public EnumRequestItem RequestItem;
     }
 }
