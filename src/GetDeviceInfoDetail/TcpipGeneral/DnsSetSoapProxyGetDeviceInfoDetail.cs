@@ -3,6 +3,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.TcpipGeneral
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
+    using System.Web.Services.Description;
 
 
     /// <summary>
