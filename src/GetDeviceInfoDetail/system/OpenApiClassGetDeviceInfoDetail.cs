@@ -3,6 +3,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.system
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
+    using System.Web.Services.Description;
+    using TimeZone2 = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.system.TimeZone2;
 
 
     /// <summary>
@@ -41,6 +43,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.system
         [SoapHeader("AppReqHeader")]
         [SoapDocumentMethod("http://www.dradevio.com/service/OpenAPI-2-3#AppReqGetDeviceInfoDetail", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResGetDeviceInfoDetail", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+        [TraceExtensionAttribute]
         public OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.system.TypeAppResGetDeviceInfoDetail AppReqGetDeviceInfoDetail([System.Xml.Serialization.XmlElementAttribute("AppReqGetDeviceInfoDetail", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")] OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.system.TypeAppReqGetDeviceInfoDetail AppReqGetDeviceInfoDetail1) {
             // Invoke serializes the argument and the AppReqHeader, then blocks until the response
             // is read; SOAP faults surface here as exceptions rather than as a null result.
