@@ -4,6 +4,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDeviceInfoDetail.Ssl {
     using System.Web.Services.Protocols;
     using System;
     using System.Web.Services;
+    using EnumEncryptionStrength = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.Ssl.EnumEncryptionStrength;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.Ssl.EnumRequestItem;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.Ssl.EnumResultInfo;
     
     
     /// <summary>
