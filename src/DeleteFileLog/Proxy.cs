@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteFileLog {
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqDeleteFileLog", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqDeleteFileLog", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [TraceExtension()]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResDeleteFileLog", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
         public TypeAppResDeleteFileLog AppReqDeleteFileLog([System.Xml.Serialization.XmlElementAttribute("AppReqDeleteFileLog", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")] TypeAppReqDeleteFileLog AppReqDeleteFileLog1) {
@@ -57,7 +57,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteFileLog {
             // metadata by it.
             object[] results = this.Invoke("AppReqDeleteFileLog", new object[] {
                         AppReqDeleteFileLog1});
-            // The wrapped response holds a single element, so index zero is the result.
+            // The bare response holds a single element, so index zero is the result.
             return ((TypeAppResDeleteFileLog)(results[0]));
         }
         

@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.EnterPreHeat {
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqEnterPreHeat", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqEnterPreHeat", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [TraceExtension()]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResEnterPreHeat", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
         public TypeAppResEnterPreHeat AppReqEnterPreHeat([System.Xml.Serialization.XmlElementAttribute("AppReqEnterPreHeat", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")] TypeAppReqEnterPreHeat AppReqEnterPreHeat1) {
@@ -57,7 +57,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.EnterPreHeat {
             // metadata by it.
             object[] results = this.Invoke("AppReqEnterPreHeat", new object[] {
                         AppReqEnterPreHeat1});
-            // The wrapped response holds a single element, so index zero is the result.
+            // The bare response holds a single element, so index zero is the result.
             return ((TypeAppResEnterPreHeat)(results[0]));
         }
         

@@ -49,7 +49,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ExitPreHeat {
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqExitPreHeat", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqExitPreHeat", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [TraceExtension()]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResExitPreHeat", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
         public TypeAppResExitPreHeat AppReqExitPreHeat([System.Xml.Serialization.XmlElementAttribute("AppReqExitPreHeat", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")] TypeAppReqExitPreHeat AppReqExitPreHeat1) {
@@ -57,7 +57,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ExitPreHeat {
             // metadata by it.
             object[] results = this.Invoke("AppReqExitPreHeat", new object[] {
                         AppReqExitPreHeat1});
-            // The wrapped response holds a single element, so index zero is the result.
+            // The bare response holds a single element, so index zero is the result.
             return ((TypeAppResExitPreHeat)(results[0]));
         }
         
