@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeUserBoxJobMode {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqChangeUserBoxJobMode",Use=System.Web.Services.Description.SoapBindingUse.Literal,ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqChangeUserBoxJobMode",Use=System.Web.Services.Description.SoapBindingUse.Literal,ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResChangeUserBoxJobMode", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
         [TraceExtension()]
         public TypeAppResChangeUserBoxJobMode AppReqChangeUserBoxJobMode([System.Xml.Serialization.XmlElementAttribute("AppReqChangeUserBoxJobMode", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")] TypeAppReqChangeUserBoxJobMode AppReqChangeUserBoxJobMode1) {

@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeUserBoxMode {
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqChangeUserBoxMode",Use=System.Web.Services.Description.SoapBindingUse.Literal,ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqChangeUserBoxMode",Use=System.Web.Services.Description.SoapBindingUse.Literal,ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResChangeUserBoxMode", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
         [TraceExtension()]
