@@ -33,11 +33,11 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetCopyProgram {
         }
 
         /// <summary>
-        /// Document/literal wrapped call: AppReqHeader is sent before the call, and AppResHeader is
+        /// Document/literal bare call: AppReqHeader is sent before the call, and AppResHeader is
         /// filled in from the response afterwards. TraceExtension runs on the message as it goes
         /// through the SOAP pipeline.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetCopyProgram", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetCopyProgram", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [TraceExtension()]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
