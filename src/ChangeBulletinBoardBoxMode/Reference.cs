@@ -1,6 +1,11 @@
 #pragma warning disable 1591
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeBulletinBoardBoxMode {
+    using BoxInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeUserBoxMode.BoxInfo;
+    using NewBoxInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeUserBoxMode.NewBoxInfo;
+    using OperatorInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeUserBoxMode.OperatorInfo;
+    using Result = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeUserBoxMode.Result;
+    
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-2-3")]
     [System.Xml.Serialization.XmlRootAttribute("AppReqHeader", Namespace="http://www.dradevio.com/Header/OpenAPI-2-3", IsNullable=false)]
