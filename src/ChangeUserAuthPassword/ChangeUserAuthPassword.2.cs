@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeUserAuthPassword {
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqChangeUserAuthPassword",Use=System.Web.Services.Description.SoapBindingUse.Literal,ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqChangeUserAuthPassword",Use=System.Web.Services.Description.SoapBindingUse.Literal,ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResChangeUserAuthPassword", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
         [TraceExtension()]
         public TypeAppResChangeUserAuthPassword AppReqChangeUserAuthPassword([System.Xml.Serialization.XmlElementAttribute("AppReqChangeUserAuthPassword", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")] TypeAppReqChangeUserAuthPassword AppReqChangeUserAuthPassword1) {
@@ -50,7 +50,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeUserAuthPassword {
             // the response.
             object[] results = this.Invoke("AppReqChangeUserAuthPassword", new object[] {
                         AppReqChangeUserAuthPassword1});
-            // With wrapped literal style the single return value is the first result. A SOAP fault
+            // With bare literal style the single return value is the first result. A SOAP fault
             // is raised as SoapException before this point, so a fault never reaches the cast.
             return ((TypeAppResChangeUserAuthPassword)(results[0]));
         }
