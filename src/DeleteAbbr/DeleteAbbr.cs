@@ -6,7 +6,6 @@ using System.Web.Services.Description;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using DRADEVIO.OpenApiSDK.Inner;
-using DRADEVIO.OpenApiSDK.Inner.Soap.Common;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteAbbr
 {
