@@ -5,7 +5,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using DRADEVIO.OpenApiSDK.Inner;
-using DRADEVIO.OpenApiSDK.Inner.Soap.Common;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteAllSystemBoxJob
 {
