@@ -6,13 +6,12 @@ using System.Web.Services.Description;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using DRADEVIO.OpenApiSDK.Inner;
-using DRADEVIO.OpenApiSDK.Inner.Soap.Common;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.DeleteApplication
 {
     /// <summary>
-    /// Proxy for the AppReqDeleteApplication operation. Its request and response types come from a
-    /// using'd namespace rather than from this file.
+    /// Proxy for the AppReqDeleteApplication operation. Its request and response types come from
+    /// Reference.cs in this namespace rather than from this file.
     /// </summary>
     [DesignerCategory("code")]
     [WebServiceBinding(Name = "OpenApiBinding", Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]
