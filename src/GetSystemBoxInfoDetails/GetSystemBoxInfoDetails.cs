@@ -40,7 +40,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetSystemBoxInfoDetails {
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqGetSystemBoxInfoDetails", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqGetSystemBoxInfoDetails", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [TraceExtensionAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResGetSystemBoxInfoDetails", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
         public TypeAppResGetSystemBoxInfoDetails AppReqGetSystemBoxInfoDetails([System.Xml.Serialization.XmlElementAttribute("AppReqGetSystemBoxInfoDetails", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")] TypeAppReqGetSystemBoxInfoDetails AppReqGetSystemBoxInfoDetails1) {

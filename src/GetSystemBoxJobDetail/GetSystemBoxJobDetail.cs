@@ -39,7 +39,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetSystemBoxJobDetail {
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqGetSystemBoxJobDetail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqGetSystemBoxJobDetail", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [TraceExtensionAttribute()]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResGetSystemBoxJobDetail", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
         public TypeAppResGetSystemBoxJobDetail AppReqGetSystemBoxJobDetail([System.Xml.Serialization.XmlElementAttribute("AppReqGetSystemBoxJobDetail", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")] TypeAppReqGetSystemBoxJobDetail AppReqGetSystemBoxJobDetail1) {
