@@ -2,6 +2,9 @@ using System;
 using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
+using Result = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetConflictInfo.Result;
+using SupportVersion = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetConflictInfo.SupportVersion;
+using Version = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetConflictInfo.Version;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetWsdl
 {
@@ -27,6 +30,16 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetWsdl
 		
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public string FileName;
+	}
+
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+	public class WsdlSupportVersion {
+		
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public byte Major;
+		
+		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+		public byte Minor;
 	}
 
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
