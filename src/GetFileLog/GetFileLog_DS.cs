@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Web.Services.Protocols;
 using System;
 using System.Xml.Serialization;
+using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.StartJob.EnumResultInfo;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetFileLog {
     
@@ -48,7 +49,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetFileLog {
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetFileLog", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetFileLog", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResGetFileLog", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
         [TraceExtensionAttribute()]
         public TypeAppResGetFileLog AppReqGetFileLog([System.Xml.Serialization.XmlElementAttribute("AppReqGetFileLog", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")] TypeAppReqGetFileLog AppReqGetFileLog1) {
@@ -138,8 +139,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetFileLog {
         public string Name;
     }
     /// <summary>
-    /// ArraySize is reported by the device; only one FileOperationLog element is mapped, so extra
-    /// repeated entries would not be collected into this field.
+    /// ArraySize is reported by the device; the repeated FileOperationLog elements are gathered into
+    /// the array.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class FileOperationLogList {
@@ -148,8 +149,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetFileLog {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public short ArraySize;
-        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public FileOperationLog FileOperationLog;
+        [System.Xml.Serialization.XmlElementAttribute("FileOperationLog", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public FileOperationLog[] FileOperationLog;
     }
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class Result {
@@ -201,5 +202,25 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetFileLog {
         public short ResendTime;
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ResendTimeSpecified;
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumOperattionType {
+        Download,
+        Delete,
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumDataType {
+        Font,
+        Macro,
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumPdlType {
+        Pcl,
+        Ps,
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumSource {
+        Ram,
+        Hdd,
     }
 }

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Web.Services.Protocols;
 using System;
 using System.Xml.Serialization;
+using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.StartJob.EnumResultInfo;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetUserLog {
     
@@ -35,7 +36,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetUserLog {
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetUserLog", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetUserLog", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResGetUserLog", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
         [TraceExtensionAttribute()]
         public TypeAppResGetUserLog AppReqGetUserLog([System.Xml.Serialization.XmlElementAttribute("AppReqGetUserLog", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")] TypeAppReqGetUserLog AppReqGetUserLog1) {
@@ -218,5 +219,16 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetUserLog {
         public short ResendTime;
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool ResendTimeSpecified;
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumOperationResult {
+        Success,
+        Failure,
+    }
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+    public enum EnumType {
+        OffsetList,
+        IndexList,
+        SpecifiedNo,
     }
 }
