@@ -1,4 +1,6 @@
 using System.Xml.Serialization;
+using Compression = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.ProgramKey.Compression;
+using PaperCapability = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.ProgramKey.PaperCapability;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-3")]

@@ -1,4 +1,6 @@
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobMode {
+    using Version = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetProgramKey.ProgramKey.Version;
+
     /// <summary>
     /// Book copy settings. Bind is sent only when BindSpecified is true; Enable has no flag, so it
     /// is always written, and false goes out when unset.
