@@ -91,5 +91,18 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDefaultSetting
             /// <remarks/>
             FrontRearCover = 3,
         }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
+        public enum EnumType
+        {
+            /// <remarks/>
+            Numbering1 = 0,
+            /// <remarks/>
+            Numbering2 = 1,
+            /// <remarks/>
+            Numbering3 = 2,
+            /// <remarks/>
+            Numbering4 = 3,
+        }
     }
 }

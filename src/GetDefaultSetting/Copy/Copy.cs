@@ -1,5 +1,28 @@
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDefaultSetting.Copy {
     using System.Xml.Serialization;
+    using EnumDensity = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumDensity;
+    using EnumDirection = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumDirection;
+    using EnumDuplexMode = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumDuplexMode;
+    using EnumFace = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.BindUserBoxJob.EnumFace;
+    using EnumFeedDirection = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumFeedDirection;
+    using EnumFixedRepeat = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumFixedRepeat;
+    using EnumFoldingType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumFoldingType;
+    using EnumHole = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumHole;
+    using EnumImageTrimmingMode = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumImageTrimmingMode;
+    using EnumImageType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumImageType;
+    using EnumInsertion = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumInsertion;
+    using EnumNumberingColor = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumNumberingColor;
+    using EnumNupMode = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumNupMode;
+    using EnumNupModeOrder = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumNupModeOrder;
+    using EnumOriginalDirection = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumOriginalDirection;
+    using EnumPaperSource = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumPaperSource;
+    using EnumPosition = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumPosition;
+    using EnumPunchDirection = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumPunchDirection;
+    using EnumSizeCode = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumSizeCode;
+    using EnumSortType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumSortType;
+    using EnumStampType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumStampType;
+    using EnumStapleDirection = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumStapleDirection;
+    using EnumStapleType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumStapleType;
 
     /// <summary>
     /// All types here share one XML namespace, and every element uses Unqualified form, so child

@@ -5,6 +5,18 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDefaultSetting.Copy {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using EnumDateStampCharacterSize = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumDateStampCharacterSize;
+    using EnumDateType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumDateType;
+    using EnumDensity = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumDensity;
+    using EnumHorizontalDirection = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumHorizontalDirection;
+    using EnumPageStampType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumPageStampType;
+    using EnumPosition = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumPosition;
+    using EnumStampBlankPageInsert = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumStampBlankPageInsert;
+    using EnumStampCopyInsert = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumStampCopyInsert;
+    using EnumStampCover = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumStampCover;
+    using EnumTimeType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumTimeType;
+    using EnumVerticalDirection = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumVerticalDirection;
+    using EnumWatermarkType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumWatermarkType;
     
     
     /// <summary>

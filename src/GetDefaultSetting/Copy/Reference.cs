@@ -1,4 +1,11 @@
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDefaultSetting.Copy {
+    using EnumColor = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumColor;
+    using EnumCreateMode = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumCreateMode;
+    using EnumMode = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumMode;
+    using EnumMonoColorMode = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumMonoColorMode;
+    using EnumOriginType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumOriginType;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Copy.EnumRequestItem;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.EnumResultInfo;
     /// <summary>
     /// Settings for the scan side of a copy job, read back from the device's default copy settings.
     /// Each bool or enum field paired with a "...Specified" flag is written to XML only when that
