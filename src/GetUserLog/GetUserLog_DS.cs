@@ -4,6 +4,7 @@ using System.Web.Services.Protocols;
 using System;
 using System.Xml.Serialization;
 using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.StartJob.EnumResultInfo;
+using EnumType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetCopyProgram.EnumType;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetUserLog {
     
@@ -224,11 +225,5 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetUserLog {
     public enum EnumOperationResult {
         Success,
         Failure,
-    }
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
-    public enum EnumType {
-        OffsetList,
-        IndexList,
-        SpecifiedNo,
     }
 }
