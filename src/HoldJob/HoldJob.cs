@@ -37,7 +37,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.HoldJob {
         /// </summary>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [TraceExtensionAttribute()]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqHoldJob", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqHoldJob", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppResHeader", Direction=System.Web.Services.Protocols.SoapHeaderDirection.Out)]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResHoldJob", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
         public TypeAppResHoldJob AppReqHoldJob([System.Xml.Serialization.XmlElementAttribute("AppReqHoldJob", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")] TypeAppReqHoldJob AppReqHoldJob1) {

@@ -1,3 +1,5 @@
+using EnumAuthUserType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ReleaseHoldJob.EnumAuthUserType;
+using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ReleaseHoldJob.EnumResultInfo;
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.HoldJob {
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/Header/OpenAPI-2-0")]
