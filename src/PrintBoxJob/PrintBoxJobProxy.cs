@@ -4,6 +4,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.PrintBoxJob {
     using System.Web.Services.Protocols;
     using System.ComponentModel;
     using System.Web.Services;
+    using EnumAttribute = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.PrintSystemBoxJob.EnumAttribute;
+    using EnumBookletBindDirection = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.PrintSystemBoxJob.EnumBookletBindDirection;
     
     /// <remarks/>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
