@@ -8,9 +8,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetEndAllPage {
     [System.Web.Services.WebServiceBindingAttribute(Name="OpenApiBinding", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class SetEndAllPage : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetEndAllPage.TypeHeaderReq AppReqHeader;
+        public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.StartJob.TypeHeaderReq AppReqHeader;
         
-        public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetEndAllPage.TypeHeaderRes AppResHeader;
+        public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.StartJob.TypeHeaderRes AppResHeader;
         
         /// <remarks/>
         public SetEndAllPage() {
