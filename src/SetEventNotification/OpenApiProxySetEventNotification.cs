@@ -5,6 +5,8 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetEventNotification {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.RenewEventNotification.EnumResultInfo;
+    using EnumJobType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobList.JobList.EnumJobType;
     
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -302,5 +304,31 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetEventNotification {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public long AppManagementID;
+    }
+    
+    /// <summary>
+    /// Written as GetWsdl's request-side EnumType: All asks for every device status event.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumType {
+        
+        /// <remarks/>
+        All,
+        
+        /// <remarks/>
+        Unidentified,
+    }
+    
+    /// <summary>
+    /// No other folder holds this enum; it follows EnumType: All asks for every counter event.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumCounterType {
+        
+        /// <remarks/>
+        All,
+        
+        /// <remarks/>
+        Unidentified,
     }
 }
