@@ -1,4 +1,6 @@
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetFile {
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetFileInfo.TintBlock.EnumRequestItem;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetFileInfo.TintBlock.EnumResultInfo;
 
     /// <summary>
     /// SOAP header sent with each request. Its root name and namespace must match what the service
