@@ -1,5 +1,6 @@
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetGroupAbbr {
     using System.Xml.Serialization;
+    using EnumModel = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetGroupAbbr.EnumModel;
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
     public partial class OperatorInfo {
@@ -23,6 +24,16 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetGroupAbbr {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public bool OverWrite;
+    }
+    
+    /// <summary>
+    /// The send groups of GetGroupAbbr's EnumSendGroup.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
+    public enum EnumSendGroupType {
+        Fax,
+        Scan,
+        Unidentified,
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
