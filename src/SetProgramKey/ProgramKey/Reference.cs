@@ -1,5 +1,8 @@
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.ProgramKey {
     using System.Xml.Serialization;
+    using EnumBookCopyType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.SendTemporary.EnumBookCopyType;
+    using EnumBookBind = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.SendTemporary.EnumBookBind;
+    using EnumBindDirection = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.SendTemporary.EnumBindDirection;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

@@ -3,6 +3,8 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using Version = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.SendTemporary.Version;
+using EnumFaxType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.SendTemporary.EnumFaxType;
+using EnumFeedDirection = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.SendTemporary.EnumFeedDirection;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetProgramKey.ProgramKey {
 	/// <remarks/>
