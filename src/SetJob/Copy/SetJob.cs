@@ -10,7 +10,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJob.Copy {
         
         public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJob.Copy.TypeHeaderReq AppReqHeader;
         
-        public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJob.Copy.TypeHeaderRes AppResHeader;
+        public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.TypeHeaderRes AppResHeader;
         
         /// <remarks/>
         public SetJob() {

@@ -1,4 +1,14 @@
 using System.Xml.Serialization;
+using OriginalOrientation = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.OriginalOrientation;
+using OriginalImage = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.OriginalImage;
+using OriginalSize = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.OriginalSize;
+using Zoom = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.Zoom;
+using OriginalErase = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.OriginalErase;
+using Bind = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.Bind;
+using BookCopy = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.BookCopy;
+using PrintConfiguration = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.PrintConfiguration;
+using Version = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.Version;
+using Resolution = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJob.Scan.Resolution;
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJob.Copy {
     /// <summary>
     /// Request body sections for a SetJob call; each class maps to one XML type in the service

@@ -7,7 +7,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJob.Copy {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetJob.Copy.Result Result;
+        public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetCopyProgram.Result Result;
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
