@@ -7,6 +7,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetEventNotification {
     using System.Xml.Serialization;
     using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.RenewEventNotification.EnumResultInfo;
     using EnumJobType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetJobList.JobList.EnumJobType;
+    using EnumType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetWsdl.EnumType;
     
     /// <remarks/>
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -307,20 +308,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetEventNotification {
     }
     
     /// <summary>
-    /// Written as GetWsdl's request-side EnumType: All asks for every device status event.
-    /// </summary>
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
-    public enum EnumType {
-        
-        /// <remarks/>
-        All,
-        
-        /// <remarks/>
-        Unidentified,
-    }
-    
-    /// <summary>
-    /// No other folder holds this enum; it follows EnumType: All asks for every counter event.
+    /// No other folder holds this enum; it follows EnumType (GetWsdl's): All asks for every counter event.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
     public enum EnumCounterType {
