@@ -5,9 +5,7 @@ using System.ComponentModel;
 using System.Web.Services.Protocols;
 using System.Xml.Serialization;
 using System.Net;
-using DRADEVIO.OpenApiSDK.ConvertUtilsInner;
 using DRADEVIO.OpenApiSDK.Inner;
-using DRADEVIO.OpenApiSDK.V23.GetDevicePermanentSetting.Print;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print{
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -41,12 +39,12 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print{
         [System.Web.Services.Protocols.SoapHeaderAttribute("AppReqHeader")]
         [return: System.Xml.Serialization.XmlElementAttribute("AppResGetDevicePermanentSetting", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-3#AppReqGetDevicePermanentSetting" +
-            "", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+            "", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
         [TraceExtensionAttribute()]
         public TypeAppResGetDevicePermanentSetting AppReqGetDevicePermanentSetting([System.Xml.Serialization.XmlElementAttribute("AppReqGetDevicePermanentSetting", Namespace="http://www.dradevio.com/service/OpenAPI-2-3")] TypeAppReqGetDevicePermanentSetting AppReqGetDevicePermanentSetting1)
         {
-            // With the Wrapped style the single argument becomes the body element
-            // AppReqGetDevicePermanentSetting. results[0] is the unwrapped
+            // With the Bare style the single argument becomes the body element
+            // AppReqGetDevicePermanentSetting. results[0] is the
             // AppResGetDevicePermanentSetting element. A SOAP fault throws SoapException before
             // the cast.
             System.Object[] results = this.Invoke("AppReqGetDevicePermanentSetting", new object[] {

@@ -1,9 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.Web.Services;
-using DRADEVIO.OpenApiSDK.ConvertUtilsInner;
 using DRADEVIO.OpenApiSDK.Inner;
-using DRADEVIO.OpenApiSDK.V23.GetDevicePermanentSetting.Print;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Print{
     /// <summary>
