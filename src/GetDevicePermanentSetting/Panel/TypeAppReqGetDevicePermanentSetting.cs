@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 using System.Web.Services;
-using DRADEVIO.OpenApiSDK.ConvertUtilsInner;
 using DRADEVIO.OpenApiSDK.Inner;
-using DRADEVIO.OpenApiSDK.V100;
 
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Panel{
     [XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
