@@ -1,4 +1,5 @@
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Ifax {
+    using EnumForwardOn = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Ifax.EnumForwardOn;
     /// <summary>
     /// One internet-fax forwarding entry. BoxNo and ForwardOn are sent only when their Specified
     /// flags are set. BoxNo is an unsigned 16-bit value, from 0 to 65535.
