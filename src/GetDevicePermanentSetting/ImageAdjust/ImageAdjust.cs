@@ -5,6 +5,9 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Schema;
 using System.ComponentModel;
+using EnumAcsLevel = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.ImageAdjust.EnumAcsLevel;
+using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.ImageAdjust.EnumRequestItem;
+using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.ImageAdjust.EnumResultInfo;
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.ImageAdjust
 {
 	///	<remarks/>
@@ -156,7 +159,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.ImageAd
 		[TraceExtensionAttribute()]
 		[SoapHeaderAttribute("AppReqHeader")]
 		[SoapHeaderAttribute("AppResHeader", Direction=SoapHeaderDirection.Out)]
-		[SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetDevicePermanentSetting", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		[SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetDevicePermanentSetting", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
 		[return: XmlElementAttribute("AppResGetDevicePermanentSetting", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
 		public TypeAppResGetDevicePermanentSetting AppReqGetDevicePermanentSetting([XmlElementAttribute("AppReqGetDevicePermanentSetting", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")] TypeAppReqGetDevicePermanentSetting AppReqGetDevicePermanentSetting1)
 		{
@@ -165,7 +168,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.ImageAd
 			// when BackUpSpecified is true; when the flag is false, the element is omitted.
 			object[] results = this.Invoke("AppReqGetDevicePermanentSetting", new object[] {
                                                                                                AppReqGetDevicePermanentSetting1});
-			// results[0] is the unwrapped content of AppResGetDevicePermanentSetting, and a device
+			// results[0] is the content of AppResGetDevicePermanentSetting, and a device
 			// fault throws before this line. AeLevel, AcsLevel and the four DensityShift values
 			// keep their defaults when their element is missing, and the matching Specified flag
 			// stays false.

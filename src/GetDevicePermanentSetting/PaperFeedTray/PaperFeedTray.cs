@@ -5,6 +5,12 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using System.Xml.Schema;
 using System.ComponentModel;
+using EnumFeedDirection = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.PaperFeedTray.EnumFeedDirection;
+using EnumMediaType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.PaperFeedTray.EnumMediaType;
+using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.PaperFeedTray.EnumRequestItem;
+using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.PaperFeedTray.EnumResultInfo;
+using EnumSizeCode = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.PaperFeedTray.EnumSizeCode;
+using EnumTrayID = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.PaperFeedTray.EnumTrayID;
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.PaperFeedTray
 {
 	///	<remarks/>
@@ -180,11 +186,11 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.PaperFe
 		[TraceExtensionAttribute()]
 		[SoapHeaderAttribute("AppResHeader", Direction=SoapHeaderDirection.Out)]
 		[SoapHeaderAttribute("AppReqHeader")]
-		[SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetDevicePermanentSetting", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		[SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetDevicePermanentSetting", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
 		[return: XmlElementAttribute("AppResGetDevicePermanentSetting", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
 		public TypeAppResGetDevicePermanentSetting AppReqGetDevicePermanentSetting([XmlElementAttribute("AppReqGetDevicePermanentSetting", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")] TypeAppReqGetDevicePermanentSetting AppReqGetDevicePermanentSetting1)
 		{
-			// Invoke finds this method by the name given here to read its SOAP action, the wrapped
+			// Invoke finds this method by the name given here to read its SOAP action, the bare
 			// literal style and both header attributes. Renaming the method without changing this
 			// string breaks the call. AppReqHeader goes out as the AppReqHeader header element.
 			object[] results = this.Invoke("AppReqGetDevicePermanentSetting", new object[] {

@@ -1,4 +1,8 @@
 namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.ScannerImageArea {
+    using EnumAutoOuterErase = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.ScannerImageArea.EnumAutoOuterErase;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.ScannerImageArea.EnumRequestItem;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.ScannerImageArea.EnumResultInfo;
+    using EnumType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.ScannerImageArea.EnumType;
     
     /// <summary>
     /// Major and minor are serialized as unqualified child elements in the header namespace, so the

@@ -32,72 +32,6 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Scanner
 	}
 
 	///	<remarks/>
-	[XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-0")]
-	public class Result
-	{
-		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
-		public EnumResultInfo ResultInfo;
-	}
-
-	///	<remarks/>
-	[XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-0")]
-	public class TypeAppResGetDevicePermanentSetting
-	{
-		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
-		public Result Result;
-		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
-		public EnumRequestItem RequestItem;
-		///	<remarks/>
-		[XmlElementAttribute(DataType="integer", Form=XmlSchemaForm.Qualified)]
-		public string Dummy;
-	}
-
-	///	<remarks/>
-	[XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-0")]
-	public class OperatorInfo
-	{
-		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
-		public string AuthKey;
-	}
-
-	///	<remarks/>
-	[XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-0")]
-	public class TypeAppReqGetDevicePermanentSetting
-	{
-		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
-		public OperatorInfo OperatorInfo;
-		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
-		public EnumRequestItem RequestItem;
-		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
-		public bool BackUp;
-		///	<remarks/>
-		[XmlIgnoreAttribute()]
-		public bool BackUpSpecified;
-		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
-		public string BackUpPassword;
-	}
-
-	///	<remarks/>
-	[XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-0")]
-	public class Version
-	{
-		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
-		public short Major;
-		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
-		public short Minor;
-	}
-
-	///	<remarks/>
 	[DesignerCategoryAttribute("code")]
 	[DebuggerStepThroughAttribute()]
 	[WebServiceBindingAttribute(Name = "OpenApiBinding", Namespace = "http://www.dradevio.com/service/OpenAPI-2-0")]
@@ -127,7 +61,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Scanner
 		///	<remarks/>
 		[SoapHeaderAttribute("AppReqHeader")]
 		[TraceExtensionAttribute()]
-		[SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetDevicePermanentSetting", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
+		[SoapDocumentMethodAttribute("http://www.dradevio.com/service/OpenAPI-2-0#AppReqGetDevicePermanentSetting", Use = System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Bare)]
 		[SoapHeaderAttribute("AppResHeader", Direction=SoapHeaderDirection.Out)]
 		[return: XmlElementAttribute("AppResGetDevicePermanentSetting", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
 		public TypeAppResGetDevicePermanentSetting AppReqGetDevicePermanentSetting([XmlElementAttribute("AppReqGetDevicePermanentSetting", Namespace="http://www.dradevio.com/service/OpenAPI-2-0")] TypeAppReqGetDevicePermanentSetting AppReqGetDevicePermanentSetting1)
@@ -137,7 +71,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Scanner
 			// true.
 			object[] results = this.Invoke("AppReqGetDevicePermanentSetting", new object[] {
                                                                                                AppReqGetDevicePermanentSetting1});
-			// results[0] is the unwrapped AppResGetDevicePermanentSetting element. A SOAP fault
+			// results[0] is the AppResGetDevicePermanentSetting element. A SOAP fault
 			// throws from Invoke before this cast is reached.
 			return ((TypeAppResGetDevicePermanentSetting)(results[0]));
 		}
@@ -165,13 +99,13 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Scanner
 	public class TypeHeaderRes: SoapHeader
 	{
 		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
+		[XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
 		public long ApplicationID;
 		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
+		[XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
 		public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.ScannerImageArea.Version Version;
 		///	<remarks/>
-		[XmlElementAttribute(Form=XmlSchemaForm.Qualified)]
+		[XmlElementAttribute(Form=XmlSchemaForm.Unqualified)]
 		public long AppManagementID;
 	}
 }
