@@ -5,6 +5,10 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Ifax {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
+    using EnumCharSet = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Ifax.EnumCharSet;
+    using EnumMRS = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Ifax.EnumMRS;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Ifax.EnumRequestItem;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.Ifax.EnumResultInfo;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

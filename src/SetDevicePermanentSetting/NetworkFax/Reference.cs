@@ -8,6 +8,10 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.Network
     using System.Xml.Serialization;
     using DRADEVIO.OpenApiSDK.Inner.Soap;
     using DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDevicePermanentSetting.NetworkFax;
+    using EnumCompressMono = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.NetworkFax.EnumCompressMono;
+    using EnumRequestItem = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.NetworkFax.EnumRequestItem;
+    using EnumResultInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.NetworkFax.EnumResultInfo;
+    using EnumType = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetDevicePermanentSetting.NetworkFax.EnumType;
 
     /// <summary>
     /// Client proxy for the same operation, carrying network-fax settings. Its types are distinct
