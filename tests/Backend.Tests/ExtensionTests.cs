@@ -32,12 +32,19 @@ namespace Backend.Tests {
             Assert.Matches("SoapResponse: [^\n]*#AppReqLogin\\s+<soap:Envelope[^\n]*<AppResLogin [^\n]*<ResultInfo>Ack</ResultInfo>", written.ToString());
         }
 
+        [Theory]
+        [InlineData("multipart/related; type=\"text/xml\"; boundary=\"part\"; start=\"<envelope>\"", "--part\r\nContent-Type: text/xml\r\nContent-ID: <file>\r\n\r\n<x/>\r\n--part\r\nContent-Type: text/xml; charset=utf-8\r\nContent-ID: <envelope>\r\n\r\n{0}\r\n--part--\r\n")]
+        [InlineData("multipart/related; boundary=part", "--part\r\nContent-Type: application/octet-stream\r\n\r\n%PDF\r\n--part\r\nContent-Type: text/xml\r\n\r\n{0}\r\n--part--\r\n")]
+        [InlineData("text/xml; charset=utf-8", "{0}")]
+        public void AttachimentExtensionHandsOnTheSoapPartOfAMultipartReplyAndPassesAPlainOne(string contentType, string reply) {
+            Assert.Equal("conflict.pdf", Call(contentType, string.Format(reply, Envelope)).FileName);
+        }
+
         [Fact]
-        public void AttachimentExtensionHandsOnTheSoapPartOfAMultipartReplyAndPassesAPlainOne() {
-            string multipart = "--part\r\nContent-Type: application/octet-stream\r\nContent-ID: <file>\r\n\r\n%PDF\r\n"
-                + "--part\r\nContent-Type: text/xml; charset=utf-8\r\nContent-ID: <envelope>\r\n\r\n" + Envelope + "\r\n--part--\r\n";
-            Assert.Equal("conflict.pdf", Call("multipart/related; type=\"text/xml\"; boundary=\"part\"; start=\"<envelope>\"", multipart).FileName);
-            Assert.Equal("conflict.pdf", Call("text/xml; charset=utf-8", Envelope).FileName);
+        public void AttachimentExtensionRefusesAMultipartReplyWithoutSoapPart() {
+            Exception refused = Assert.ThrowsAny<Exception>(() => Call("multipart/related; boundary=part",
+                "--part\r\nContent-Type: application/octet-stream\r\n\r\n%PDF\r\n--part--\r\n"));
+            Assert.Contains("holds no SOAP part", refused.ToString());
         }
 
         [Fact]
