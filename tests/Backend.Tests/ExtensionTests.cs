@@ -3,7 +3,6 @@ namespace Backend.Tests {
     using System.Diagnostics;
     using System.IO;
     using System.Net;
-    using System.Net.Sockets;
     using System.Text;
     using System.Threading;
     using System.Web.Services.Protocols;
@@ -61,10 +60,7 @@ namespace Backend.Tests {
         /// Calls GetConflictInfo against a listener that answers once with the reply given.
         /// </summary>
         private static GetConflictInfo.TypeAppResGetConflictInfo Call(string contentType, string reply) {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            string url = "http://127.0.0.1:" + ((IPEndPoint)probe.LocalEndpoint).Port + "/";
-            probe.Stop();
+            string url = "http://127.0.0.1:" + StandIn.FreePort() + "/";
             using (HttpListener listener = new HttpListener()) {
                 listener.Prefixes.Add(url);
                 listener.Start();

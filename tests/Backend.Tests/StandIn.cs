@@ -11,16 +11,21 @@ namespace Backend.Tests {
     public static class StandIn {
 
         private static readonly Lazy<string> url = new Lazy<string>(() => {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = FreePort();
             new DeviceStandIn(port, TextWriter.Null).Start();
             return "http://127.0.0.1:" + port + "/";
         });
 
         public static string Url {
             get { return url.Value; }
+        }
+
+        public static int FreePort() {
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
         }
     }
 }
