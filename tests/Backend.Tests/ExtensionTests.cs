@@ -2,9 +2,6 @@ namespace Backend.Tests {
     using System;
     using System.Diagnostics;
     using System.IO;
-    using System.Net;
-    using System.Text;
-    using System.Threading;
     using System.Web.Services.Protocols;
     using GetConflictInfo = DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.GetConflictInfo;
     using DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.Login;
@@ -60,24 +57,8 @@ namespace Backend.Tests {
         /// Calls GetConflictInfo against a listener that answers once with the reply given.
         /// </summary>
         private static GetConflictInfo.TypeAppResGetConflictInfo Call(string contentType, string reply) {
-            string url = "http://127.0.0.1:" + StandIn.FreePort() + "/";
-            using (HttpListener listener = new HttpListener()) {
-                listener.Prefixes.Add(url);
-                listener.Start();
-                Thread answer = new Thread(() => {
-                    HttpListenerContext context = listener.GetContext();
-                    context.Request.InputStream.CopyTo(Stream.Null);
-                    byte[] bytes = Encoding.UTF8.GetBytes(reply);
-                    context.Response.ContentType = contentType;
-                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    context.Response.Close();
-                });
-                answer.Start();
-                GetConflictInfo.TypeAppResGetConflictInfo response = new GetConflictInfo.GetConflictInfo { Url = url }
-                    .AppReqGetConflictInfo(new GetConflictInfo.TypeAppReqGetConflictInfo());
-                answer.Join();
-                return response;
-            }
+            return StandIn.Replying(contentType, reply, url => new GetConflictInfo.GetConflictInfo { Url = url }
+                .AppReqGetConflictInfo(new GetConflictInfo.TypeAppReqGetConflictInfo()));
         }
     }
 }

@@ -3,6 +3,8 @@ namespace Backend.Tests {
     using System.IO;
     using System.Net;
     using System.Net.Sockets;
+    using System.Text;
+    using System.Threading;
     using Stubs;
 
     /// <summary>
@@ -18,6 +20,42 @@ namespace Backend.Tests {
 
         public static string Url {
             get { return url.Value; }
+        }
+
+        /// <summary>
+        /// What a stand-in of its own logs for the call given: the operation and the request body.
+        /// </summary>
+        public static string Sent(Action<string> call) {
+            int port = FreePort();
+            StringWriter log = new StringWriter();
+            using (DeviceStandIn standIn = new DeviceStandIn(port, log)) {
+                standIn.Start();
+                call("http://127.0.0.1:" + port + "/");
+            }
+            return log.ToString();
+        }
+
+        /// <summary>
+        /// Makes the call given against a listener that answers once with the reply given.
+        /// </summary>
+        public static T Replying<T>(string contentType, string reply, Func<string, T> call) {
+            string url = "http://127.0.0.1:" + FreePort() + "/";
+            using (HttpListener listener = new HttpListener()) {
+                listener.Prefixes.Add(url);
+                listener.Start();
+                Thread answer = new Thread(() => {
+                    HttpListenerContext context = listener.GetContext();
+                    context.Request.InputStream.CopyTo(Stream.Null);
+                    byte[] bytes = Encoding.UTF8.GetBytes(reply);
+                    context.Response.ContentType = contentType;
+                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    context.Response.Close();
+                });
+                answer.Start();
+                T response = call(url);
+                answer.Join();
+                return response;
+            }
         }
 
         public static int FreePort() {
