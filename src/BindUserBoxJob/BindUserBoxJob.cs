@@ -738,18 +738,17 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.BindUserBoxJob
     public class BoxJobIDList {
         
         /// <summary>
-        /// ArraySize travels as its own element next to a single BoxJobID. The serializer does not
+        /// ArraySize travels as its own element next to the BoxJobID elements. The serializer does not
         /// derive it from anything, so the caller must fill it to agree with the IDs supplied.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public short ArraySize;
         
         /// <summary>
-        /// Only one BoxJobID field exists on this type, so this shape carries one ID per list
-        /// element.
+        /// Each ID is written as its own BoxJobID element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long BoxJobID;
+        public long[] BoxJobID;
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]

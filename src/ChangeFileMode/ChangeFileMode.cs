@@ -114,8 +114,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeFileMode
     }
 
     /// <summary>
-    /// DownloadFileID is a short here but a ulong in TintBlock. A value above 32767 in the response
-    /// would not deserialize into this field.
+    /// DownloadFileID is a ulong here, as in TintBlock.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]
     public class TypeAppResChangeFileMode {
@@ -127,7 +126,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.ChangeFileMode
         public EnumRequestItem RequestItem;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public short DownloadFileID;
+        public ulong DownloadFileID;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-0")]

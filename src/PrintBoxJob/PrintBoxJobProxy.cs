@@ -316,7 +316,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.PrintBoxJob {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long BoxJobID;
+        public long[] BoxJobID;
     }
     
     /// <remarks/>

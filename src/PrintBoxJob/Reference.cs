@@ -651,7 +651,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.PrintBoxJob {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public Sheet Sheet;
+        public Sheet[] Sheet;
     }
     
     /// <remarks/>

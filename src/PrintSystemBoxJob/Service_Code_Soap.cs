@@ -292,18 +292,17 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.PrintSystemBoxJob
     public class SheetList
     {
         /// <summary>
-        /// ArraySize is sent independently of Sheet, which holds a single element rather than an
-        /// array.
+        /// ArraySize is sent independently of the length of Sheet.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public short ArraySize;
 
         /// <summary>
-        /// Only one Sheet can be carried here. A null Sheet omits the element while ArraySize is
-        /// still written.
+        /// Each entry is written as its own Sheet element. A null Sheet omits them while ArraySize
+        /// is still written.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.PrintSystemBoxJob.Sheet Sheet;
+        public DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.PrintSystemBoxJob.Sheet[] Sheet;
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-0")]
@@ -685,17 +684,17 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.PrintSystemBoxJob
     public class BoxJobIDList
     {
         /// <summary>
-        /// ArraySize is written as given, and BoxJobID is a single long, so only one ID travels per
-        /// list.
+        /// ArraySize is written as given, and each long in BoxJobID travels as its own BoxJobID
+        /// element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public short ArraySize;
 
         /// <summary>
-        /// BoxJobID has no Specified flag, so zero is sent when it is unset.
+        /// A null BoxJobID array writes no BoxJobID element.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public long BoxJobID;
+        public long[] BoxJobID;
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.dradevio.com/service/OpenAPI-2-0")]

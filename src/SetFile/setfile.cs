@@ -74,10 +74,9 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetFile {
         public EnumRequestItem RequestItem;
         
         /// <summary>
-        /// This is a short, while TintBlock.DownloadFileID is a ulong. Copying one into the other
-        /// needs an explicit cast.
+        /// This is a ulong, like TintBlock.DownloadFileID.
         /// </summary>
-        public short DownloadFileID;
+        public ulong DownloadFileID;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]

@@ -455,7 +455,7 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.MailSend {
     }
     
     /// <summary>
-    /// This is the outgoing mail server block. Note which value fields lack a Specified companion.
+    /// This is the outgoing mail server block.
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.dradevio.com/service/OpenAPI-2-3")]
     public class MailSend {
@@ -476,11 +476,14 @@ namespace DRADEVIO.OpenApiSDK.Inner.Soap.Proxy.SetDeviceInfoDetail.MailSend {
         public string ServerAddress;
         
         /// <summary>
-        /// PortNo has no PortNoSpecified flag, so it is always serialized. An unset instance sends
-        /// 0 for this field.
+        /// PortNo is serialized only when PortNoSpecified is true, so an unset port leaves the
+        /// device's port as it is.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public ushort PortNo;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool PortNoSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public string From;
