@@ -9,9 +9,7 @@ namespace Backend.Tests {
 
     public class ExtensionTests {
 
-        private const string Envelope = "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
-            + "<AppResGetConflictInfo xmlns=\"http://www.dradevio.com/service/OpenAPI-2-3\"><Result xmlns=\"\"><ResultInfo>Ack</ResultInfo></Result>"
-            + "<FileName xmlns=\"\">conflict.pdf</FileName></AppResGetConflictInfo></soap:Body></soap:Envelope>";
+        private static readonly string Envelope = StandIn.Reply("AppResGetConflictInfo", "OpenAPI-2-3", "<FileName>conflict.pdf</FileName>");
 
         [Fact]
         public void TraceExtensionWritesTheRequestAndTheResponse() {

@@ -56,7 +56,7 @@ namespace Backend.Tests {
 
         [Fact]
         public void GetFileLogKeepsEveryLogEntry() {
-            GetFileLog.TypeAppResGetFileLog response = StandIn.Replying("text/xml; charset=utf-8", Reply("AppResGetFileLog", "OpenAPI-2-0",
+            GetFileLog.TypeAppResGetFileLog response = StandIn.Replying("text/xml; charset=utf-8", StandIn.Reply("AppResGetFileLog", "OpenAPI-2-0",
                 "<FileOperationLogList><ArraySize>2</ArraySize><FileOperationLog><Name>a.ttf</Name></FileOperationLog>"
                 + "<FileOperationLog><Name>b.ttf</Name></FileOperationLog></FileOperationLogList>"),
                 url => new GetFileLog.GetFileLog { Url = url }.AppReqGetFileLog(new GetFileLog.TypeAppReqGetFileLog()));
@@ -67,7 +67,7 @@ namespace Backend.Tests {
         [Fact]
         public void ChangeFileModeReadsADownloadFileIDAboveTheShortRange() {
             ChangeFileMode.TypeAppResChangeFileMode response = StandIn.Replying("text/xml; charset=utf-8",
-                Reply("AppResChangeFileMode", "OpenAPI-2-0", "<DownloadFileID>40000</DownloadFileID>"),
+                StandIn.Reply("AppResChangeFileMode", "OpenAPI-2-0", "<DownloadFileID>40000</DownloadFileID>"),
                 url => new ChangeFileMode.ChangeFileMode { Url = url }.AppReqChangeFileMode(new ChangeFileMode.TypeAppReqChangeFileMode()));
 
             Assert.Equal(40000UL, response.DownloadFileID);
@@ -81,15 +81,6 @@ namespace Backend.Tests {
 
             Assert.Contains("<ServerAddress>smtp.example</ServerAddress>", sent);
             Assert.DoesNotContain("<PortNo>", sent);
-        }
-
-        /// <summary>
-        /// A reply whose response element holds an Ack result and the unqualified elements given.
-        /// </summary>
-        private static string Reply(string response, string version, string elements) {
-            return "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><res:" + response
-                + " xmlns:res=\"http://www.dradevio.com/service/" + version + "\"><Result><ResultInfo>Ack</ResultInfo></Result>"
-                + elements + "</res:" + response + "></soap:Body></soap:Envelope>";
         }
     }
 }

@@ -58,6 +58,15 @@ namespace Backend.Tests {
             }
         }
 
+        /// <summary>
+        /// A reply whose response element holds an Ack result and the unqualified elements given.
+        /// </summary>
+        public static string Reply(string response, string version, string elements) {
+            return "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><res:" + response
+                + " xmlns:res=\"http://www.dradevio.com/service/" + version + "\"><Result><ResultInfo>Ack</ResultInfo></Result>"
+                + elements + "</res:" + response + "></soap:Body></soap:Envelope>";
+        }
+
         public static int FreePort() {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
